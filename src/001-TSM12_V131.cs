@@ -202,6 +202,24 @@ namespace IC
                         this.tmrHwStat.Enabled = true;
                         this.tmrPacketProc.Enabled = true;
                         SetStatusLabel_Port();
+                        if (Type.GetType("Mono.Runtime") != null)
+                        {
+                            // Mono never raises DataReceived: poll the port while it stays open.
+                            new Thread(() =>
+                            {
+                                try
+                                {
+                                    while (this.serialPort.IsOpen)
+                                    {
+                                        this.serialPort_DataReceived(this.serialPort, null);
+                                        Thread.Sleep(1);
+                                    }
+                                }
+                                catch (System.Exception)
+                                {
+                                }
+                            }) { IsBackground = true }.Start();
+                        }
                     }
                     this.BtnDisplay();
                 }
@@ -968,7 +986,7 @@ namespace IC
                 }
             }
 
-            foreach (KeyValuePair<string, SingleRegister> ksr in Define.RegControl.Registers)
+            foreach (KeyValuePair<string, PelneMex.SingleRegister> ksr in Define.RegControl.Registers)
             {
 
                 if (Define.LoginId == Define.LoginIds.Admin || (ksr.Value.AdminOnly == false))
@@ -1608,7 +1626,7 @@ namespace IC
 
         private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            DisplayBits();
+            this.BeginInvoke(new Action(DisplayBits)); // after the click has selected the cell: Mono selects it after CellEnter
         }
         private void SelectRegister(string addr)
         {

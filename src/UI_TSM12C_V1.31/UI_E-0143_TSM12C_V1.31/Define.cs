@@ -22,6 +22,7 @@ namespace IC
             Test,
             Work,
             Admin,
+            Maker,
         }
         #endregion
 
