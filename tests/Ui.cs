@@ -120,7 +120,7 @@ namespace TSM12C.Tests
             Directory.CreateDirectory(dir);
             this.Port = Path.Combine(dir, "tty");
             this.TouchFile = Path.Combine(dir, "touch.txt");
-            string jig = Path.Combine(Path.GetDirectoryName(typeof(JigLink).Assembly.Location), "Jig.exe");
+            string jig = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jig.exe");
             this.m_socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + this.Port + " \"EXEC:mono " + jig + " " + this.TouchFile + ",pipes\"") { UseShellExecute = false });
             Ui.WaitFor(() => File.Exists(this.Port));
         }
