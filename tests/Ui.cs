@@ -98,11 +98,14 @@ namespace TSM12C.Tests
             Item(main, "tsmiConnect").PerformClick();
         }
 
+        // One relay after another, each once the jig reports it on, as a user clicks them.
         public static void PowerOn(FormMain main)
         {
-            Item(main, "tsmiVdd").PerformClick();
-            Item(main, "tsmiI2c").PerformClick();
-            Item(main, "tsmiI2cEn").PerformClick();
+            foreach (string relay in new[] { "Vdd", "I2c", "I2cEn" })
+            {
+                Item(main, "tsmi" + relay).PerformClick();
+                WaitFor(() => ((ToolStripButton)Item(main, "tsbtn" + relay)).Checked);
+            }
             WaitFor(() => Item(main, "tsmiReadReg").Enabled);
         }
 
