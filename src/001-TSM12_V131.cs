@@ -1648,6 +1648,7 @@ namespace IC
                 }
                 if (dgv[cols, rows].Value.ToString() == addr)
                 {
+                    dgv.CurrentCell = dgv[cols, rows];
                     dgv[cols, rows].Selected = true;
                     return;
                 }

@@ -86,16 +86,28 @@ namespace TSM12C.Tests
                 {
                     FormMain main = PoweredOn(jig, Define.LoginIds.Engineer);
                     DataGridView single = Ui.Get<DataGridView>(main, "dgvSingleRegister");
-                    single[0, 0].Value = "03";
-                    single[1, 0].Value = "5A";
+                    DataGridView grid = Ui.Get<DataGridView>(main, "dgvRegister");
+                    Read(main);
+                    grid.CurrentCell = grid[1, 4];
+                    Ui.WaitFor(() => (string)single[0, 0].Value == "04");
+                    foreach (int col in new[] { 0, 1 })
+                    {
+                        single.CurrentCell = single[col, 0];
+                        single.EditingControl.Text = col == 0 ? "0a" : "5a";
+                        single.EndEdit();
+                        Application.DoEvents();
+                    }
                     Ui.Get<Button>(main, "btnWriteOneReg").PerformClick();
                     Ui.WaitFor(() => Ui.Status(main) == "Writing single register done.");
+                    Assert.Equal("BB", Define.RegControl.Registers["04"].Value);
 
                     single[1, 0].Value = "00";
                     Ui.Get<Button>(main, "btnReadOneReg").PerformClick();
                     Ui.WaitFor(() => Ui.Status(main) == "Reading single register done.");
                     Assert.Equal("5A", single[1, 0].Value);
-                    Assert.Equal("5A", Define.RegControl.Registers["03"].Value);
+                    Read(main);
+                    Assert.Equal("5A", Define.RegControl.Registers["0A"].Value);
+                    Assert.Equal("BB", Ui.Cell(main, "dgvRegister", 1, 4));
                     main.Close();
                 }
             });
