@@ -10,7 +10,7 @@ namespace ADLib.DynamicGraphEx
 
     public class FormGraphEx : Form
     {
-        private const int MAX_POINTS = 100;
+        private const int MAX_POINTS = 1300;
         private const int PLOT_COLS = 4;
 
         private readonly int m_touchChCnt;
