@@ -798,8 +798,9 @@ namespace IC
                             break;
                     }
                 }
-                catch(System.Exception)
+                catch(System.Exception ex)
                 {
+                    ADLib.SystemLog.ExceptionLog(ex);
                 }
             }
         }
@@ -1329,7 +1330,7 @@ namespace IC
         {
             if (dgvSingleRegister[0, 0].Value != null && (string)dgvSingleRegister[0, 0].Value != "")
             {
-                this.StartProgress(ProgressModes.I2CWrite);
+                this.StartProgress(ProgressModes.OneRegRead);
                 string addr;
                 addr = dgvSingleRegister[0, 0].Value.ToString();
                 string PKStr = Packet.GetSendPacketString(Packet.Kinds.RegSingleRead, addr);
@@ -1350,7 +1351,7 @@ namespace IC
             if ((dgvSingleRegister[0, 0].Value != null && dgvSingleRegister[0, 0].Value.ToString() != "") &&
                (dgvSingleRegister[1, 0].Value != null && dgvSingleRegister[1, 0].Value.ToString() != ""))
             {
-                this.StartProgress(ProgressModes.I2CWrite);
+                this.StartProgress(ProgressModes.OneRegWrite);
                 string cmd;
                 cmd = string.Format("{0}{1}", dgvSingleRegister[0, 0].Value, dgvSingleRegister[1, 0].Value);
                 string PKStr = Packet.GetSendPacketString(Packet.Kinds.RegSingleWrite, cmd);

@@ -298,7 +298,7 @@ namespace IC
             // tsmiChangeI2CAddr
             // 
             this.tsmiChangeI2CAddr.Name = "tsmiChangeI2CAddr";
-            this.tsmiChangeI2CAddr.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D)));
+            this.tsmiChangeI2CAddr.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.A)));
             this.tsmiChangeI2CAddr.Size = new System.Drawing.Size(231, 22);
             this.tsmiChangeI2CAddr.Text = "Change I2C Address...";
             this.tsmiChangeI2CAddr.Click += new System.EventHandler(this.RM_ChangeChipID_Click);

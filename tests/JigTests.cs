@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using IC;
@@ -171,6 +172,7 @@ namespace TSM12C.Tests
                 {
                     FormMain main = PoweredOn(jig, Define.LoginIds.Engineer);
                     string status = null;
+                    string unsent = null;
                     Ui.Answer<FormChangeI2cAddr>(f =>
                     {
                         if (f.DgvChipID[1, 0].Value == null)
@@ -185,11 +187,17 @@ namespace TSM12C.Tests
                         {
                             return false;
                         }
+                        // The jig is gone: a change that can't be sent leaves the current address as it is.
+                        Ui.Get<SerialPort>(main, "serialPort").Close();
+                        f.DgvChipID[1, 0].Value = "D4";
+                        Ui.Get<Button>(f, "btnChange").PerformClick();
+                        unsent = f.DgvChipID[0, 0].Value + " " + f.LblStatus.Text;
                         f.Close();
                         return true;
                     });
                     Ui.Item(main, "tsmiChangeI2CAddr").PerformClick();
                     Assert.Equal("Changing Chip ID Success.", status);
+                    Assert.Equal("D2 Changing chip ID failed.", unsent);
                     Assert.Equal("D2", main.I2cAddr);
                     main.Close();
                 }

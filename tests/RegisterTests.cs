@@ -61,6 +61,12 @@ namespace TSM12C.Tests
             Assert.Equal(0, Define.MonData.Channel[1].Touch);
             Assert.Equal(3, Define.MonData.Channel[11].Touch);
             Assert.Equal(-1, Define.RpkQue.ToArray()[2].RCount);
+
+            // A copied packet keeps all that was read from it.
+            Packet details = new Packet(new Packet("$RP0C0C5E0C301E#"));
+            Assert.Equal(new[] { 3166, 3120 }, new int[] { details.SenCount, details.RefCount });
+            Assert.Equal(new[] { "09", "F3", "F1" }, new Packet(new Packet("$RWF09F3F1#")).VerifyResult);
+            Assert.Equal("V1.02", new Packet(new Packet("$HLV1.02#")).JigLibVer);
         }
 
         [Fact]

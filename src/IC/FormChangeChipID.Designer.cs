@@ -88,14 +88,16 @@ namespace IC
             {
                 short hexVal = Convert.ToInt16(dgvChipID[1, 0].Value.ToString(), 16);
                 string chipID = string.Format("{0:X2}", hexVal);
-                dgvChipID[0, 0].Value = chipID;
-                Define.FrmMain.I2cAddr = chipID;
                 string packet = Packet.GetSendPacketString(Packet.Kinds.RegWriteI2cAddr, chipID);
 
                 if (Define.FrmMain.SendData(packet) == false)
                 {
                     ADLib.SystemLog.ERROUT("[Chip ID Change Send Fail !!][" + packet + "]");
+                    lblStatus.Text = "Changing chip ID failed.";
+                    return;
                 }
+                dgvChipID[0, 0].Value = chipID;
+                Define.FrmMain.I2cAddr = chipID;
             }
             catch (Exception)
             {

@@ -240,6 +240,11 @@ namespace IC
             m_sFWVer = pk.m_sFWVer;
             m_sMakeDate = pk.m_sMakeDate;
             m_sFWTargetIC = pk.m_sFWTargetIC;
+            m_senCnt = pk.m_senCnt;
+            m_refCnt = pk.m_refCnt;
+            m_jigLibVer = pk.m_jigLibVer;
+            m_jigI2cSpeed = pk.m_jigI2cSpeed;
+            pk.VerifyResult.CopyTo(VerifyResult, 0);
 
         }
         #endregion
