@@ -50,7 +50,7 @@ namespace IC
         public static DelUpdateGraph delUpdateGraph;
         public static RegisterController RegControl { get; } = new RegisterController();
         public static FormChangeI2cSpeed FrmChangeI2cSpeed { get; set; }
-        public static FormChangeI2cAddr T_FrmChangeChipId { get; set; }
+        public static FormChangeI2cAddr FrmChangeI2cAddr { get; set; }
         #endregion
     }
 }

@@ -796,7 +796,7 @@ namespace IC
             // tmrPacketProc
             // 
             this.tmrPacketProc.Interval = 1;
-            this.tmrPacketProc.Tick += new System.EventHandler(this.timer_PKProc_Tick);
+            this.tmrPacketProc.Tick += new System.EventHandler(this.tmrPacketProc_Tick);
             // 
             // ofdRegister
             // 
@@ -950,7 +950,7 @@ namespace IC
             // tmrHwStat
             // 
             this.tmrHwStat.Interval = 1000;
-            this.tmrHwStat.Tick += new System.EventHandler(this.tmrPacketProc_Tick);
+            this.tmrHwStat.Tick += new System.EventHandler(this.tmrHwStat_Tick);
             // 
             // sfdRegister
             // 

@@ -54,7 +54,7 @@ namespace IC
         private int             m_iStatusLabelDisTime;
 
         private bool            m_bRelayOnFlag;
-        private int             m_iProgessCnt;
+        private int             m_iProgressCnt;
 
         private Thread          m_RecvDataThread;
 
@@ -685,7 +685,7 @@ namespace IC
         }
 
 
-        private void tmrPacketProc_Tick(object sender, EventArgs e)
+        private void tmrHwStat_Tick(object sender, EventArgs e)
         {
             this.tmrHwStat.Enabled = false;
             this.Send_HWRead();
@@ -699,13 +699,13 @@ namespace IC
             this.tmrHwStat.Enabled = true;
         }
 
-        private void timer_PKProc_Tick(object sender, EventArgs e)
+        private void tmrPacketProc_Tick(object sender, EventArgs e)
         {
             this.tmrPacketProc.Enabled = false;
             this.PacketProcess();
             if (this.m_progressMode != ProgressModes.None)
             {
-                if (++this.m_iProgessCnt > PROGRESS_DELAY_CNT)
+                if (++this.m_iProgressCnt > PROGRESS_DELAY_CNT)
                 {
                     this.EndProgress(Result.FAIL);
                 }
@@ -828,7 +828,7 @@ namespace IC
                 }
             }
             this.m_progressMode = ProgressModes.None;
-            this.m_iProgessCnt = 0;
+            this.m_iProgressCnt = 0;
             this.tmrHwStat.Enabled = true;
             this.BtnDisplay();
         }
@@ -1290,7 +1290,7 @@ namespace IC
             this.m_progressMode = pm;
             this.m_frmProgress = new FormProgress(this.Location.X + this.Width / 2, Location.Y + Height / 2, C_PM_NAME[(int)this.m_progressMode]);
             this.m_frmProgress.Show();
-            this.m_iProgessCnt = 0;
+            this.m_iProgressCnt = 0;
         }
         private void EndProgress(Result rs)
         {
@@ -1311,7 +1311,7 @@ namespace IC
                 this.m_frmProgress.ShowDialog(this);
             }
             this.m_progressMode = ProgressModes.None;
-            this.m_iProgessCnt = 0;
+            this.m_iProgressCnt = 0;
             this.tmrHwStat.Enabled = true;
             this.BtnDisplay();
         }
