@@ -839,7 +839,7 @@ namespace IC
         {
             lock (this)
             {
-                for (int i = 0; i < 12; i++)
+                for (int i = 0; i < Define.TOUCH_CH_CNT; i++)
                 {
                     dgvMonitor[1, i].Value = OUT_LEVEL_STR[(int)Define.MonData.Channel[i].Touch];
 
@@ -858,7 +858,7 @@ namespace IC
         {
             lock (this)
             {
-                for (int i = 0; i < 13; i++)
+                for (int i = 0; i < Define.MAX_CH_CNT; i++)
                 {
                     double per = Define.MonData.Channel[i].Percent;
                     ushort sen = Define.MonData.Channel[i].SenCount;
@@ -954,14 +954,14 @@ namespace IC
         }
         private void InitDgvMonitor()
         {
-            this.dgvMonitor.RowCount = 13;
+            this.dgvMonitor.RowCount = Define.MAX_CH_CNT;
             this.dgvMonitor[0, 0].Selected = false;
 
             int rc = dgvMonitor.Rows.Count;
 
             for (int i = 0; i < rc; i++)
             {
-                if (i == 12)
+                if (i == Define.DM_CH_IDX)
                 {
                     dgvMonitor[0, i].Value = "D M";
                 }
@@ -1436,8 +1436,8 @@ namespace IC
         {
             if (this.m_frmGraph == null)
             {
-                this.m_frmGraph = new FormGraphEx(13, "DETAILS", 12, true, true, 2, "details_graph.dat", true, 2);
-                for (int i = 0; i < 13; i++)
+                this.m_frmGraph = new FormGraphEx(Define.MAX_CH_CNT, "DETAILS", Define.TOUCH_CH_CNT, true, true, 2, "details_graph.dat", true, 2);
+                for (int i = 0; i < Define.MAX_CH_CNT; i++)
                 {
                     this.m_frmGraph.SetSeriesNames(i, "SEN", "REF","PER");
                     this.m_frmGraph.SetViewOptionY1(i, 2000, 4000, 400);

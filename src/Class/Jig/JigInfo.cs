@@ -128,14 +128,14 @@ namespace Class.Data
 
         public void SetFWInfo(string data)
         {
-            m_sFWVer = data.Substring(0x00, 5);
-            m_sMakeDate = data.Substring(0x05, 8);
+            m_sFWVer = data.Substring(C_OFFSET_FW_VER, C_SZ_FW_VER);
+            m_sMakeDate = data.Substring(C_OFFSET_FW_MKDATE, C_SZ_FW_MKDATE);
             m_sFWTargetIC = data.Substring(C_OFFSET_FW_TARGETIC);
         }
         public void SetFWLibInfo(string data)
         {
-            m_sFWLibVer = data.Substring(0x00, 5);
-            m_sFWLibMakeDate = data.Substring(0x05, 8);
+            m_sFWLibVer = data.Substring(C_OFFSET_FWLIB_VER, C_SZ_FWLIB_VER);
+            m_sFWLibMakeDate = data.Substring(C_OFFSET_FWLIB_MKDATE, C_SZ_FWLIB_MKDATE);
         }
 
         public void SetJigChipID(string data)

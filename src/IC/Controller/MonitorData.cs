@@ -9,7 +9,7 @@ namespace IC
     {
         private static Mutex m_TDMutex = new Mutex();
 
-        private ChannelData[] m_Channel = new ChannelData[13];
+        private ChannelData[] m_Channel = new ChannelData[Define.MAX_CH_CNT];
         private byte channel;
 
         public ChannelData[] Channel
@@ -29,7 +29,7 @@ namespace IC
 
         public MonitorData()
         {
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_Channel[i] = new ChannelData();
             }
@@ -38,7 +38,7 @@ namespace IC
             m_printSimple.Path = Application.StartupPath + "\\log\\";
 
             string strTemp = "";
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < Define.TOUCH_CH_CNT; i++)
             {
                 strTemp += " CH" + (i + 1).ToString();
             }
@@ -48,9 +48,9 @@ namespace IC
             m_printDetails.Path = Application.StartupPath + "\\log\\";
 
             strTemp = "";
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
-                if (i == 12)
+                if (i == Define.DM_CH_IDX)
                 {
                     strTemp += " DM_SEN_CNT";
                     strTemp += " DM_REF_CNT";
@@ -82,7 +82,7 @@ namespace IC
                 byte val;
                 string str = "";
 
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < Define.TOUCH_OUT_REG_SZ; i++)
                 {
                     val = Convert.ToByte(touchStr.Substring(i * 2, 2), 16);
 
@@ -94,7 +94,7 @@ namespace IC
 
                 if (Define.LoginId == Define.LoginIds.Admin)
                 {
-                    for (int j = 0; j < 12; j++)
+                    for (int j = 0; j < Define.TOUCH_CH_CNT; j++)
                     {
                         str += " " + Define.MonData.Channel[j].Touch.ToString();
                     }
@@ -123,10 +123,10 @@ namespace IC
 
                     if (Define.LoginId == Define.LoginIds.Admin || Define.LoginId == Define.LoginIds.Maker)
                     {
-                        if (channel == 12)
+                        if (channel == Define.DM_CH_IDX)
                         {
                             string str = "";
-                            for (int i = 0; i < 13; i++)
+                            for (int i = 0; i < Define.MAX_CH_CNT; i++)
                             {
                                 if (Define.LoginId == Define.LoginIds.Admin)
                                 {
