@@ -71,7 +71,7 @@ namespace IC
             }
             finally
             {
-                dgvChipID[col, 0].Value = chipID.ToString();
+                dgvChipID[col, 0].Value = chipID;
             }
         }
 

@@ -413,8 +413,7 @@ namespace IC
 
         private void MonitorTouch()
         {
-            string PKStr = "";
-            PKStr = Packet.GetSendPacketString(Packet.Kinds.RegMonTouch, this.tsbtnTouch.Checked);
+            string PKStr = Packet.GetSendPacketString(Packet.Kinds.RegMonTouch, this.tsbtnTouch.Checked);
             if (this.SendData(PKStr) == false)
             {
                 ADLib.SystemLog.ERROUT("[Packet Send Fail] [Monitoring Touch" + (this.tsbtnTouch.Checked == true ? "START" : "END") + "]");
@@ -423,8 +422,7 @@ namespace IC
 
         private void MonitorDetails()
         {
-            string PKStr = "";
-            PKStr = Packet.GetSendPacketString(Packet.Kinds.RegMonDetails, this.tsbtnDetails.Checked);
+            string PKStr = Packet.GetSendPacketString(Packet.Kinds.RegMonDetails, this.tsbtnDetails.Checked);
             if (this.SendData(PKStr) == false)
             {
                 ADLib.SystemLog.ERROUT("[Packet Send Fail] [Monitoring Details" + (this.tsbtnDetails.Checked == true ? "START" : "END") + "]");
@@ -662,9 +660,8 @@ namespace IC
 
         private void Send_HWWrite()
         {
-            string PKStr = Define.GV.Relay.GetHWStr();
-            string PKStr2 = Packet.GetSendPacketString(Packet.Kinds.HwSetRelay, PKStr);
-            if (this.SendData(PKStr2) == false)
+            string PKStr = Packet.GetSendPacketString(Packet.Kinds.HwSetRelay, Define.GV.Relay.GetHWStr());
+            if (this.SendData(PKStr) == false)
             {
                 ADLib.SystemLog.ERROUT("[Packet Send Fail] [Hardware Status packet]");
             }
@@ -841,7 +838,7 @@ namespace IC
             {
                 for (int i = 0; i < Define.TOUCH_CH_CNT; i++)
                 {
-                    dgvMonitor[1, i].Value = OUT_LEVEL_STR[(int)Define.MonData.Channel[i].Touch];
+                    dgvMonitor[1, i].Value = OUT_LEVEL_STR[Define.MonData.Channel[i].Touch];
 
                     switch (Define.MonData.Channel[i].Touch)
                     {
@@ -1181,7 +1178,7 @@ namespace IC
                 }
 
             int iConv = Function.BinArrToInt(bit);
-            String strConv = (string.Format("{0:X2}", iConv));
+            string strConv = string.Format("{0:X2}", iConv);
 
             dgv[col, row].Value = strConv;
 
@@ -1331,8 +1328,7 @@ namespace IC
             if (dgvSingleRegister[0, 0].Value != null && (string)dgvSingleRegister[0, 0].Value != "")
             {
                 this.StartProgress(ProgressModes.OneRegRead);
-                string addr;
-                addr = dgvSingleRegister[0, 0].Value.ToString();
+                string addr = dgvSingleRegister[0, 0].Value.ToString();
                 string PKStr = Packet.GetSendPacketString(Packet.Kinds.RegSingleRead, addr);
                 if (this.SendData(PKStr) == false)
                 {
@@ -1352,8 +1348,7 @@ namespace IC
                (dgvSingleRegister[1, 0].Value != null && dgvSingleRegister[1, 0].Value.ToString() != ""))
             {
                 this.StartProgress(ProgressModes.OneRegWrite);
-                string cmd;
-                cmd = string.Format("{0}{1}", dgvSingleRegister[0, 0].Value, dgvSingleRegister[1, 0].Value);
+                string cmd = string.Format("{0}{1}", dgvSingleRegister[0, 0].Value, dgvSingleRegister[1, 0].Value);
                 string PKStr = Packet.GetSendPacketString(Packet.Kinds.RegSingleWrite, cmd);
                 if (this.SendData(PKStr) == false)
                 {
@@ -1377,7 +1372,7 @@ namespace IC
             string strCell = (string)dgvSingleRegister[col, 0].Value;
             try
             {
-                if (strCell == null) throw (new Exception());
+                if (strCell == null) throw new Exception();
 
                 int iData = Convert.ToInt16(strCell, 16);
                 strCell = string.Format("{0:X2}", iData);
@@ -1388,7 +1383,7 @@ namespace IC
             }
             finally
             {
-                dgvSingleRegister[col, 0].Value = strCell.ToString();
+                dgvSingleRegister[col, 0].Value = strCell;
                 if (col == 1)
                 {
                     if (dgvSingleRegister[0, 0].Value != null && dgvSingleRegister[0, 0].Value.ToString() != ""
@@ -1633,8 +1628,7 @@ namespace IC
         {
             int cols = 0;
             int rows = 0;
-            DataGridView dgv;
-            dgv = dgvRegister;
+            DataGridView dgv = dgvRegister;
             int regCnt = Define.RegControl.GetRegCnt(Define.LoginId == Define.LoginIds.Admin);
 
             for (int i = 0; i < regCnt; i++)
@@ -1673,11 +1667,10 @@ namespace IC
                 string strItem = (string)dgv.Rows[row].Cells[col].Value;
                 if (strItem != "" && strItem != null)
                 {
-                    iConv = Convert.ToInt16((string)dgv.Rows[row].Cells[col].Value, 16);
+                    iConv = Convert.ToInt16(strItem, 16);
                 }
                 else
                 {
-                    iConv = 0;
                     return;
                 }
                 Function.IntToBinArr(iConv, boolArr);

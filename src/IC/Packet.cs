@@ -182,12 +182,9 @@ namespace IC
 
         public static string GetSendPacketString(params object[] args)
         {
-            string sKey = "";
             Kinds kind = (Kinds)args[0]; // 0= kind, 1= content, 2= ...
 
-            KeyValuePair<string, Kinds> keyVal = m_dicPacket.ElementAt((int)args[0]);
-
-            sKey = keyVal.Key;
+            string sKey = m_dicPacket.ElementAt((int)kind).Key;
 
             string content = "";
             switch (kind)

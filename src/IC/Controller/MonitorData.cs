@@ -119,7 +119,7 @@ namespace IC
 
                     m_Channel[channel].SenCount = rpk.SenCount;
                     m_Channel[channel].RefCount = rpk.RefCount;
-                    m_Channel[channel].Percent = (float)(Convert.ToDouble(rpk.TouchPer) * 0.05);
+                    m_Channel[channel].Percent = (float)(rpk.TouchPer * 0.05);
 
                     if (Define.LoginId == Define.LoginIds.Admin || Define.LoginId == Define.LoginIds.Maker)
                     {
